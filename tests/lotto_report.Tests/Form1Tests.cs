@@ -37,13 +37,12 @@ namespace lotto_report.Tests
 
         // Checks the "n  n  n" text that Lotto.Result2String writes: count distinct values in
         // 1..45, the first six ascending.
-        static int[] Numbers(string text, int count)
+        static void Numbers(string text, int count)
         {
             int[] n = text.Split(new[] { "  +  ", "  " }, StringSplitOptions.None).Select(int.Parse).ToArray();
             Assert.Equal(count, n.Distinct().Count());
             Assert.All(n, x => Assert.InRange(x, 1, 45));
             Assert.Equal(n.Take(6).OrderBy(x => x), n.Take(6));
-            return n;
         }
 
         [Fact]
