@@ -44,14 +44,14 @@ namespace lotto_report
             {
                 for (j = 0; j < 6; j++)
                 {
-                    if (buf[i] > buf[j])
+                    if (buf[i] > buf[j] || (buf[i] == buf[j] && i > j))
                     {
                         count++;                        
                     }
                 }
-                // count is the number of main values smaller than buf[i], so ascending order falls
-                // out directly; e.g. {12,3,40,7,25,31} puts 12 at index 2. Equal main values share
-                // one slot.
+                // count is the number of main values smaller than buf[i], or equal and earlier, so
+                // ascending order falls out directly; e.g. {12,3,40,7,25,31} puts 12 at index 2.
+                // Equal main values take one slot each.
                 num[count] = buf[i];
                 count = 0;
             }
