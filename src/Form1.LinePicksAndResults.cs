@@ -303,8 +303,7 @@ namespace lotto_report
 
             // This uses local time and a 24-hour clock. The Korean characters after the year,
             // month and day are literal suffixes in the format string, not format codes.
-            string date_time = System.DateTime.Now.ToString("yyyy년 MM월 dd일 HH:mm:ss");
-            game_date.Text = date_time;           
+            game_date.Text = System.DateTime.Now.ToString("yyyy년 MM월 dd일 HH:mm:ss");
             // The five results are copied when the button is pressed. If A to E change later,
             // these boxes stay the same until the button is pressed again.
             a_numbox.Text = A.result;

@@ -330,9 +330,7 @@ namespace lotto_report
             // The Korean characters are literal text and are copied through as-is. yyyy is the
             // four-digit year, MM and dd are two-digit month and day, and HH is the 24-hour clock.
             // The ':' in a .NET custom format is the culture's time separator, not a fixed colon.
-            string time = System.DateTime.Now.ToString("yyyy년 MM월 dd일 HH:mm:ss");
-
-            random_date.Text = time;
+            random_date.Text = System.DateTime.Now.ToString("yyyy년 MM월 dd일 HH:mm:ss");
 
             // A fresh Lotto is made per click, so this panel never reads or changes the state of
             // lines A to E.
